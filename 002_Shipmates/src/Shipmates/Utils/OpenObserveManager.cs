@@ -1,0 +1,108 @@
+using System;
+using System.Text;
+using UnityEngine;
+using UnityEngine.Networking;
+using Cysharp.Threading.Tasks;
+
+namespace Shipmates.Utils
+{
+    public class OpenObserveManager : MonoBehaviour
+    {
+        private readonly string _uploadUrl = "https://app.openobserve.ai/api/default/{stream_name}/_json";
+        public string _token = "Basic <LOG_SERVICE_TOKEN>";
+        public readonly string _fullBulkUploadUrl = "https://app.openobserve.ai/api/default/_bulk"; // https://openobserve.org/docs/api/logs/bulk/
+        private readonly string _base64Credentials = "<BASE64_CREDENTIALS>";
+
+        public static OpenObserveManager _instance;
+        private OpenObserveContext _currentOpenObserveContext;
+
+        /// <summary>
+        /// Null until some instance has run Awake.
+        /// </summary>
+        public static OpenObserveManager Instance
+        {
+            get
+            {
+                if (_instance == null)
+                {
+                    return null;
+                }
+                else
+                {
+                    return _instance;
+                }
+            }
+        }
+
+        public OpenObserveContext Context
+        {
+            get
+            {
+                return _currentOpenObserveContext;
+            }
+        }
+
+        /// <summary>
+        /// The first instance becomes the shared one. Later instances destroy their whole
+        /// GameObject.
+        /// </summary>
+        void Awake()
+        {
+            if (_instance == null)
+            {
+                // Setup logging manager
+                _instance = this;
+            }
+            else
+            {
+                Console.WriteLine("OpenObserveManager already exists on initialization, destroying");
+                Destroy(gameObject);
+            }
+        }
+
+        public void SetLogContext(OpenObserveContext openObserveContext)
+        {
+            // Writes to the shared instance, so every upload sees this context.
+            _instance._currentOpenObserveContext = openObserveContext;
+        }
+
+        public async UniTask<bool> UploadPayload(string payload)
+        {
+            string traceId = Guid.NewGuid().ToString();
+            // Fills the stream name into the path and adds hour and minute as query values. For
+            // example, stream "game", hour 14 and minute 5 give
+            // ".../default/game/_json?hour=14&minute=5". This reads the shared instance, so Awake
+            // must have run first.
+            string url = _uploadUrl.Replace("{stream_name}", _instance._currentOpenObserveContext.currentLogStreamName) + $"?hour={_instance._currentOpenObserveContext.hour}&minute={_instance._currentOpenObserveContext.minute}";
+            Console.WriteLine($"Posting log [{traceId}]: {url}");
+
+            var request = UnityWebRequest.PostWwwForm(url, "POST");
+
+            // The token is sent unchanged, so it must carry its own scheme prefix.
+            request.SetRequestHeader("Authorization", $"{_token}");
+            request.SetRequestHeader("trace_id", $"{traceId}");
+
+            byte[] jsonToSend = new UTF8Encoding().GetBytes(payload);
+            // Replaces the form body that PostWwwForm set up, so the raw UTF-8 payload is what
+            // gets sent.
+            request.uploadHandler = new UploadHandlerRaw(jsonToSend);
+            request.downloadHandler = new DownloadHandlerBuffer();
+            request.SetRequestHeader("Content-Type", "application/json");
+            Console.WriteLine("Uploading payload");
+
+            // On Upload complete, log
+            var asyncOp = request.SendWebRequest();
+            await asyncOp;
+            if (request.result != UnityWebRequest.Result.Success)
+            {
+                Console.WriteLine($"Post log error! [{traceId}]: {request.responseCode}, {request.error}");
+                return false;
+            }
+            else
+            {
+                Console.WriteLine($"Post log success? [{traceId}]: {request.responseCode}");
+                return true;
+            }
+        }
+    }
+}
