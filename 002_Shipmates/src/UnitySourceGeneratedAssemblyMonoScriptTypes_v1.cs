@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Bindings;
 
 /// <summary>
 /// Managed proxy for a class in Shipmates.Scripts.dll; every member forwards to the native runtime,

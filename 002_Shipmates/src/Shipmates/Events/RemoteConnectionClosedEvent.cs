@@ -1,4 +1,3 @@
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using Shipmates.Utils;
 

@@ -1,4 +1,3 @@
-using Il2CppInterop.Runtime.Attributes;
 using Shipmates.Utils;
 using System;
 

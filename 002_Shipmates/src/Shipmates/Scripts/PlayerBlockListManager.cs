@@ -1,10 +1,6 @@
 using Cysharp.Threading.Tasks;
 using Cysharp.Threading.Tasks.CompilerServices;
 using Epic.OnlineServices;
-using Epic.OnlineServices.Connect;
-using Epic.OnlineServices.Ecom;
-using Epic.OnlineServices.Friends;
-using Epic.OnlineServices.UI;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -14,7 +10,6 @@ using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
 using Shipmate.Utils;
-using UnityEngine.SceneManagement;
 
 namespace Shipmates.Scripts;
 

@@ -1,4 +1,5 @@
 using System;
+using Newtonsoft.Json;
 using UnityEngine;
 
 namespace Shipmates.Utils
@@ -10,9 +11,25 @@ namespace Shipmates.Utils
     [Serializable]
     public class BaseLogInstance : Il2CppSystem.Object
     {
+        public BaseLogInstance()
+        {
+        }
+
+        public BaseLogInstance(IntPtr pointer) : base(pointer)
+        {
+        }
+
         // Methods
         public virtual void InjectContextMetadata(OpenObserveContext context)
         {
+        }
+
+        /// <summary>
+        /// The record as one line of JSON.
+        /// </summary>
+        public string CreatePayload()
+        {
+            return JsonConvert.SerializeObject(new { sessionId, userName, logLevel, gameVersion, platform, message, stackTrace });
         }
 
         // Fields

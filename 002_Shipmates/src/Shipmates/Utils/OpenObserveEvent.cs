@@ -14,6 +14,9 @@ public class OpenObserveContext : Il2CppSystem.Object
     private static readonly nint NativeFieldInfoPtr_sessionId;
     private static readonly nint NativeFieldInfoPtr_gameVersion;
     private static readonly nint NativeFieldInfoPtr_platform;
+    private static readonly nint NativeFieldInfoPtr_currentLogStreamName;
+    private static readonly nint NativeFieldInfoPtr_hour;
+    private static readonly nint NativeFieldInfoPtr_minute;
     private static readonly nint NativeMethodInfoPtr_ctor;
 
     static OpenObserveContext()
@@ -25,6 +28,9 @@ public class OpenObserveContext : Il2CppSystem.Object
         NativeFieldInfoPtr_sessionId = IL2CPP.GetIl2CppField(classPointer, "sessionId");
         NativeFieldInfoPtr_gameVersion = IL2CPP.GetIl2CppField(classPointer, "gameVersion");
         NativeFieldInfoPtr_platform = IL2CPP.GetIl2CppField(classPointer, "platform");
+        NativeFieldInfoPtr_currentLogStreamName = IL2CPP.GetIl2CppField(classPointer, "currentLogStreamName");
+        NativeFieldInfoPtr_hour = IL2CPP.GetIl2CppField(classPointer, "hour");
+        NativeFieldInfoPtr_minute = IL2CPP.GetIl2CppField(classPointer, "minute");
         NativeMethodInfoPtr_ctor = IL2CPP.GetIl2CppMethodByToken(classPointer, 100663415);
     }
 
@@ -67,6 +73,27 @@ public class OpenObserveContext : Il2CppSystem.Object
         get => NativeMembers.GetString(this, NativeFieldInfoPtr_platform);
         set => NativeMembers.SetString(this, NativeFieldInfoPtr_platform, value);
     }
+
+    /// <summary>
+    /// The stream that uploads go to.
+    /// </summary>
+    public string currentLogStreamName
+    {
+        get => NativeMembers.GetString(this, NativeFieldInfoPtr_currentLogStreamName);
+        set => NativeMembers.SetString(this, NativeFieldInfoPtr_currentLogStreamName, value);
+    }
+
+    public unsafe int hour
+    {
+        get => *(int*)NativeMembers.FieldAddress(this, NativeFieldInfoPtr_hour);
+        set => *(int*)NativeMembers.FieldAddress(this, NativeFieldInfoPtr_hour) = value;
+    }
+
+    public unsafe int minute
+    {
+        get => *(int*)NativeMembers.FieldAddress(this, NativeFieldInfoPtr_minute);
+        set => *(int*)NativeMembers.FieldAddress(this, NativeFieldInfoPtr_minute) = value;
+    }
 }
 
 /// <summary>
@@ -76,13 +103,18 @@ public class OpenObserveContext : Il2CppSystem.Object
 public class OpenObserveLogStream : Il2CppSystem.Object
 {
     private static readonly nint NativeFieldInfoPtr_index;
+    private static readonly nint NativeFieldInfoPtr__logEntriesAddedToday;
     private static readonly nint NativeMethodInfoPtr_ctor;
+    private static readonly nint NativeMethodInfoPtr_SaveStreamData;
 
     static OpenObserveLogStream()
     {
         nint classPointer = NativeMembers.RegisterClass<OpenObserveLogStream>("OpenObserveLogStream");
         NativeFieldInfoPtr_index = IL2CPP.GetIl2CppField(classPointer, "index");
+        NativeFieldInfoPtr__logEntriesAddedToday = IL2CPP.GetIl2CppField(classPointer, "_logEntriesAddedToday");
         NativeMethodInfoPtr_ctor = IL2CPP.GetIl2CppMethodByToken(classPointer, 100663416);
+        // No metadata token is known for SaveStreamData, so it is found by name.
+        NativeMethodInfoPtr_SaveStreamData = IL2CPP.GetIl2CppMethod(classPointer, false, "SaveStreamData", "System.Void");
     }
 
     public unsafe OpenObserveLogStream(string passedIndex) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OpenObserveLogStream>.NativeClassPtr))
@@ -103,6 +135,17 @@ public class OpenObserveLogStream : Il2CppSystem.Object
         // Null when the native field holds no index object.
         get => NativeMembers.GetObject<OpenObserveLogIndex>(this, NativeFieldInfoPtr_index);
         set => NativeMembers.SetObject(this, NativeFieldInfoPtr_index, value);
+    }
+
+    public unsafe int _logEntriesAddedToday
+    {
+        get => *(int*)NativeMembers.FieldAddress(this, NativeFieldInfoPtr__logEntriesAddedToday);
+        set => *(int*)NativeMembers.FieldAddress(this, NativeFieldInfoPtr__logEntriesAddedToday) = value;
+    }
+
+    public unsafe void SaveStreamData()
+    {
+        NativeMembers.Invoke(NativeMethodInfoPtr_SaveStreamData, this, null);
     }
 }
 

@@ -8,7 +8,7 @@ namespace Shipmates.Utils
 {
     public class OpenObserveManager : MonoBehaviour
     {
-        private readonly string _uploadUrl = "https://app.openobserve.ai/api/default/{stream_name}/_json";
+        public string _uploadUrl = "https://app.openobserve.ai/api/default/{stream_name}/_json";
         public string _token = "Basic <LOG_SERVICE_TOKEN>";
         public readonly string _fullBulkUploadUrl = "https://app.openobserve.ai/api/default/_bulk"; // https://openobserve.org/docs/api/logs/bulk/
         private readonly string _base64Credentials = "<BASE64_CREDENTIALS>";
@@ -76,6 +76,35 @@ namespace Shipmates.Utils
             string url = _uploadUrl.Replace("{stream_name}", _instance._currentOpenObserveContext.currentLogStreamName) + $"?hour={_instance._currentOpenObserveContext.hour}&minute={_instance._currentOpenObserveContext.minute}";
             Console.WriteLine($"Posting log [{traceId}]: {url}");
 
+            var request = await PostJson(url, payload, traceId);
+            if (request.result != UnityWebRequest.Result.Success)
+            {
+                Console.WriteLine($"Post log error! [{traceId}]: {request.responseCode}, {request.error}");
+                return false;
+            }
+            else
+            {
+                Console.WriteLine($"Post log success? [{traceId}]: {request.responseCode}");
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// Posts payload to the stream's upload URL and hands onUploaded whether the server took it
+        /// and its reply; returns what onUploaded returns.
+        /// </summary>
+        public async UniTask<bool> TryUploadString(string payload, string streamName, string description, Func<bool, string, UniTask<bool>> onUploaded)
+        {
+            string traceId = Guid.NewGuid().ToString();
+            Console.WriteLine($"Uploading {description} [{traceId}] to stream {streamName}");
+            var request = await PostJson(_uploadUrl.Replace("{stream_name}", streamName), payload, traceId);
+            bool success = request.result == UnityWebRequest.Result.Success;
+            Console.WriteLine($"Upload of {description} [{traceId}] {(success ? "done" : "failed")}: {request.responseCode}, {request.error}");
+            return await onUploaded(success, request.downloadHandler.text);
+        }
+
+        private async UniTask<UnityWebRequest> PostJson(string url, string payload, string traceId)
+        {
             var request = UnityWebRequest.PostWwwForm(url, "POST");
 
             // The token is sent unchanged, so it must carry its own scheme prefix.
@@ -93,16 +122,7 @@ namespace Shipmates.Utils
             // On Upload complete, log
             var asyncOp = request.SendWebRequest();
             await asyncOp;
-            if (request.result != UnityWebRequest.Result.Success)
-            {
-                Console.WriteLine($"Post log error! [{traceId}]: {request.responseCode}, {request.error}");
-                return false;
-            }
-            else
-            {
-                Console.WriteLine($"Post log success? [{traceId}]: {request.responseCode}");
-                return true;
-            }
+            return request;
         }
     }
 }

@@ -1,9 +1,7 @@
 using Cysharp.Threading.Tasks;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 
 namespace Shipmates.Utils
 {
