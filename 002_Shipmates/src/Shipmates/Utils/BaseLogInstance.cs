@@ -27,7 +27,7 @@ namespace Shipmates.Utils
         /// <summary>
         /// The record as one line of JSON.
         /// </summary>
-        public string CreatePayload()
+        public virtual string CreatePayload()
         {
             return JsonConvert.SerializeObject(new { sessionId, userName, logLevel, gameVersion, platform, message, stackTrace });
         }
