@@ -55,9 +55,17 @@ public class OpenObserveTests
         public override string CreatePayload() => "[42]";
     }
 
+    private static void Queue(BaseLogInstance record)
+    {
+        lock (OpenObserveLogger._logLock)
+        {
+            OpenObserveLogger._logInstances.Add(record);
+        }
+    }
+
     private static async Task Eventually(Func<bool> condition)
     {
-        for (int i = 0; i < 500 && !condition(); i++)
+        for (int i = 0; i < 1000 && !condition(); i++)
         {
             await Task.Delay(10);
         }
@@ -91,10 +99,10 @@ public class OpenObserveTests
         Assert.True(Drained());
         Assert.Equal(1, saves);
 
-        OpenObserveLogger._logInstances.Add(new UnreadableRecord());
+        Queue(new UnreadableRecord());
         await Eventually(Drained);
         logger._openObserveManager._token = "Basic wrong";
-        OpenObserveLogger._logInstances.Add(new BaseLogInstance { message = "refused" });
+        Queue(new BaseLogInstance { message = "refused" });
         await Eventually(Drained);
         BackendHelpers.Settings.OpenObserve.EnableLogging = false;
         await managing;
