@@ -40,6 +40,7 @@ public class NativeStateTests
             Il2CppHost.SetStatic(instance, self);
             Game.Set(self, initialized, true);
             Game.Set(self, pending, new List<Il2CppSystem.ValueTuple<string, string, LogType>>().Pointer);
+            Game.Set(self, Game.Field(cls, "_regexp"), new Regex(@"^Player_\d+\.log$").Pointer);
             return IntPtr.Zero;
         });
         Game.Define(cls, 100663364, (self, args) =>
@@ -57,6 +58,7 @@ public class NativeStateTests
         Assert.True(catcher._initializedProper);
         catcher._pendingLogs.Add(new Il2CppSystem.ValueTuple<string, string, LogType>("boom", "at Main()", LogType.Error));
         Assert.Equal(LogType.Error, catcher._pendingLogs[0].Item3);
+        Assert.True(catcher._regexp.IsMatch("Player_3.log"));
         var regex = new Regex(@"^\d+$");
         catcher._regexp = regex;
         Assert.Same(regex, catcher._regexp);

@@ -54,8 +54,6 @@ namespace Epic.OnlineServices.Reports
     public struct SendPlayerBehaviorReportCompleteCallbackInfo
     {
         public Result ResultCode { get; set; }
-
-        public object ClientData { get; set; }
     }
 
     public delegate void OnSendPlayerBehaviorReportCompleteCallback(ref SendPlayerBehaviorReportCompleteCallbackInfo data);
@@ -67,7 +65,7 @@ namespace Epic.OnlineServices.Reports
 
         public void SendPlayerBehaviorReport(ref SendPlayerBehaviorReportOptions options, object clientData, OnSendPlayerBehaviorReportCompleteCallback completionDelegate)
         {
-            var info = new SendPlayerBehaviorReportCompleteCallbackInfo { ClientData = clientData, ResultCode = Result.InvalidParameters };
+            var info = new SendPlayerBehaviorReportCompleteCallbackInfo { ResultCode = Result.InvalidParameters };
             if (!string.IsNullOrEmpty(options.ReportedUserId?.ToString()) && options.Category != PlayerReportsCategory.Invalid)
             {
                 Received.Add(options);
