@@ -155,7 +155,8 @@ public class OpenObserveTests
         var bigWalkRecord = (BigWalkLogInstance)record;
         Assert.Equal(("client", "ABC123"), (bigWalkRecord.networkMode, bigWalkRecord.onlineFriendCode));
         JObject payload = JObject.Parse(record.CreatePayload());
-        Assert.Equal(("lost connection", "anna", 7), ((string)payload["message"], (string)payload["userName"], payload.Count));
+        Assert.Equal(("lost connection", "anna", "client", "ABC123", 9), ((string)payload["message"], (string)payload["userName"], (string)payload["networkMode"], (string)payload["onlineFriendCode"], payload.Count));
+        Assert.False(payload.ContainsKey("Pointer"));
         Assert.DoesNotContain('\n', record.CreatePayload());
         Assert.Equal("errors", new OpenObserveLogStream("errors").index._index);
     }

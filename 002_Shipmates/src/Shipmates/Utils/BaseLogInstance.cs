@@ -1,5 +1,6 @@
 using System;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using UnityEngine;
 
 namespace Shipmates.Utils
@@ -25,11 +26,13 @@ namespace Shipmates.Utils
         }
 
         /// <summary>
-        /// The record as one line of JSON.
+        /// The record as one line of JSON: every public value, a subclass's too, but not the native pointer.
         /// </summary>
         public virtual string CreatePayload()
         {
-            return JsonConvert.SerializeObject(new { sessionId, userName, logLevel, gameVersion, platform, message, stackTrace });
+            JObject payload = JObject.FromObject(this);
+            payload.Remove(nameof(Pointer));
+            return payload.ToString(Formatting.None);
         }
 
         // Fields
