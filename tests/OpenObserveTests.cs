@@ -43,6 +43,8 @@ public class OpenObserveTests
         manager._token = "Basic wrong";
         Assert.False(await manager.UploadPayload("{\"message\":\"three\"}"));
         Assert.Equal(2, server.Records("game").Count);
+        server.Dispose();
+        Assert.False(await manager.UploadPayload("{\"message\":\"four\"}"));
 
         var second = new GameObject();
         second.AddComponent<OpenObserveManager>();

@@ -57,7 +57,24 @@ namespace Cysharp.Threading.Tasks
 
     public static class UnityWebRequestAsyncOperationExtensions
     {
-        public static TaskAwaiter GetAwaiter(this UnityWebRequestAsyncOperation asyncOperation) => asyncOperation.Sending.GetAwaiter();
+        /// <summary>As UniTask's does, the await throws UnityWebRequestException when the request fails.</summary>
+        public static TaskAwaiter GetAwaiter(this UnityWebRequestAsyncOperation asyncOperation) => Completed(asyncOperation).GetAwaiter();
+
+        private static async Task Completed(UnityWebRequestAsyncOperation asyncOperation)
+        {
+            await asyncOperation.Sending;
+            if (asyncOperation.webRequest.result != UnityWebRequest.Result.Success)
+            {
+                throw new UnityWebRequestException(asyncOperation.webRequest);
+            }
+        }
+    }
+
+    public class UnityWebRequestException : Exception
+    {
+        public UnityWebRequestException(UnityWebRequest unityWebRequest) : base(unityWebRequest.error)
+        {
+        }
     }
 
     public struct UniTaskBuilder

@@ -9,7 +9,7 @@ using System.Threading.Tasks;
 
 namespace UnityEngine.Networking
 {
-    public class UnityWebRequest : Il2CppSystem.Object
+    public class UnityWebRequest : Il2CppSystem.Object, IDisposable
     {
         public enum Result
         {
@@ -54,7 +54,14 @@ namespace UnityEngine.Networking
 
         public void SetRequestHeader(string name, string value) => _headers[name] = value;
 
-        public UnityWebRequestAsyncOperation SendWebRequest() => new(Send());
+        /// <summary>Releases the request's handlers.</summary>
+        public void Dispose()
+        {
+            uploadHandler = null;
+            downloadHandler = null;
+        }
+
+        public UnityWebRequestAsyncOperation SendWebRequest() => new(this, Send());
 
         private async Task Send()
         {
@@ -89,7 +96,13 @@ namespace UnityEngine.Networking
 
     public class UnityWebRequestAsyncOperation
     {
-        internal UnityWebRequestAsyncOperation(Task sending) => Sending = sending;
+        internal UnityWebRequestAsyncOperation(UnityWebRequest webRequest, Task sending)
+        {
+            this.webRequest = webRequest;
+            Sending = sending;
+        }
+
+        internal UnityWebRequest webRequest { get; }
 
         internal Task Sending { get; }
     }

@@ -76,7 +76,7 @@ namespace Shipmates.Utils
             string url = _uploadUrl.Replace("{stream_name}", _instance._currentOpenObserveContext.currentLogStreamName) + $"?hour={_instance._currentOpenObserveContext.hour}&minute={_instance._currentOpenObserveContext.minute}";
             Console.WriteLine($"Posting log [{traceId}]: {url}");
 
-            var request = await PostJson(url, payload, traceId);
+            using var request = await PostJson(url, payload, traceId);
             if (request.result != UnityWebRequest.Result.Success)
             {
                 Console.WriteLine($"Post log error! [{traceId}]: {request.responseCode}, {request.error}");
@@ -97,7 +97,7 @@ namespace Shipmates.Utils
         {
             string traceId = Guid.NewGuid().ToString();
             Console.WriteLine($"Uploading {description} [{traceId}] to stream {streamName}");
-            var request = await PostJson(_uploadUrl.Replace("{stream_name}", streamName), payload, traceId);
+            using var request = await PostJson(_uploadUrl.Replace("{stream_name}", streamName), payload, traceId);
             bool success = request.result == UnityWebRequest.Result.Success;
             Console.WriteLine($"Upload of {description} [{traceId}] {(success ? "done" : "failed")}: {request.responseCode}, {request.error}");
             return await onUploaded(success, request.downloadHandler.text);
@@ -121,7 +121,14 @@ namespace Shipmates.Utils
 
             // On Upload complete, log
             var asyncOp = request.SendWebRequest();
-            await asyncOp;
+            try
+            {
+                await asyncOp;
+            }
+            catch (UnityWebRequestException)
+            {
+                // A failed request throws here; its result tells the caller.
+            }
             return request;
         }
     }
