@@ -72,18 +72,18 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 				IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The field holds a raw object pointer, not the array contents.
 				IntPtr intPtr3 = *(IntPtr*)((byte*)intPtr2 + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData.NativeFieldInfoPtr_FilePathsData));
-				global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> fastPointer;
+				global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> result;
 				// A zero field maps to null rather than to a wrapper around a null pointer, so
 				// callers must handle a null array.
 				if (intPtr3 == global::System.IntPtr.Zero)
 				{
-					fastPointer = null;
+					result = null;
 				}
 				else
 				{
-					fastPointer = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>>(intPtr3);
+					result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>>(intPtr3);
 				}
-				return fastPointer;
+				return result;
 			}
 			set
 			{
@@ -102,16 +102,16 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 			{
 				IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr3 = *(IntPtr*)((byte*)intPtr2 + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData.NativeFieldInfoPtr_TypesData));
-				global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> fastPointer;
+				global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> result;
 				if (intPtr3 == global::System.IntPtr.Zero)
 				{
-					fastPointer = null;
+					result = null;
 				}
 				else
 				{
-					fastPointer = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>>(intPtr3);
+					result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>>(intPtr3);
 				}
-				return fastPointer;
+				return result;
 			}
 			set
 			{
