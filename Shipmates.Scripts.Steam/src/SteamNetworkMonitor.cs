@@ -86,7 +86,7 @@ public class SteamNetworkMonitor : NetworkMonitor
 		IntPtr exception = default;
 		// Update is private and not virtual, so its handle is invoked directly, with no
 		// virtual-method lookup.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SteamNetworkMonitor.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(SteamNetworkMonitor.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -98,7 +98,7 @@ public class SteamNetworkMonitor : NetworkMonitor
 	public unsafe SteamNetworkMonitor() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamNetworkMonitor>.NativeClassPtr))
 	{
 		IntPtr exception = default;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SteamNetworkMonitor.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(SteamNetworkMonitor.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	

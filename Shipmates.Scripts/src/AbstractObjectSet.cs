@@ -31,7 +31,7 @@ public class AbstractObjectSet<T> : ScriptableObject where T : UnityEngine.Objec
 	public unsafe AbstractObjectSet() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AbstractObjectSet<T>>.NativeClassPtr))
 	{
 		IntPtr intPtr;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(AbstractObjectSet<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(AbstractObjectSet<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

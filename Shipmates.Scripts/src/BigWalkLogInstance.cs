@@ -43,8 +43,7 @@ public class BigWalkLogInstance : BaseLogInstance
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BigWalkLogInstance>.NativeClassPtr))
 	{
 		IntPtr intPtr;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(BigWalkLogInstance.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(BigWalkLogInstance.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

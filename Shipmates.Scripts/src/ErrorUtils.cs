@@ -23,7 +23,7 @@ public class ErrorUtils : MonoBehaviour
 	public unsafe ErrorUtils() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ErrorUtils>.NativeClassPtr))
 	{
 		IntPtr intPtr;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(ErrorUtils.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ErrorUtils.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

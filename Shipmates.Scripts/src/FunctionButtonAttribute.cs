@@ -28,9 +28,8 @@ public class FunctionButtonAttribute : PropertyAttribute
 		: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FunctionButtonAttribute>.NativeClassPtr))
 	{
 		void** ptr = stackalloc void*[1];
-		IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(label);
-		*ptr = (void*)intPtr;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(label);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
 		// Rethrows any exception raised by the native constructor as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

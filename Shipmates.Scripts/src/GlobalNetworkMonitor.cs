@@ -82,7 +82,6 @@ public class GlobalNetworkMonitor : MonoBehaviour
 			IntPtr exc;
 			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_instance_Public_Static_get_GlobalNetworkMonitor_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = obj;
 			GlobalNetworkMonitor result;
 			// A zero native pointer means no instance is registered, and the getter returns null.
 			if (obj == IntPtr.Zero)
@@ -93,8 +92,7 @@ public class GlobalNetworkMonitor : MonoBehaviour
 			{
 				// The pool supplies the managed wrapper for this native pointer. Compare instances
 				// by their native pointer, not by wrapper identity.
-				GlobalNetworkMonitor obj2 = Il2CppObjectPool.Get<GlobalNetworkMonitor>(intPtr);
-				result = obj2;
+				result = Il2CppObjectPool.Get<GlobalNetworkMonitor>(obj);
 			}
 			return result;
 		}
@@ -105,9 +103,8 @@ public class GlobalNetworkMonitor : MonoBehaviour
 		{
 			IntPtr exc;
 			void** ptr = stackalloc void*[1];
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			*ptr = (void*)intPtr;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_instance_Private_Static_set_Void_GlobalNetworkMonitor_0, IntPtr.Zero, (void**)ptr, out exc);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_instance_Private_Static_set_Void_GlobalNetworkMonitor_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -127,9 +124,8 @@ public class GlobalNetworkMonitor : MonoBehaviour
 		// One slot holds the native pointer of the handler. The stack memory lives only for this
 		// call.
 		void** ptr = stackalloc void*[1];
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		*ptr = (void*)intPtr;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_NetworkDown_Public_add_Void_Action_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_NetworkDown_Public_add_Void_Action_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -145,9 +141,8 @@ public class GlobalNetworkMonitor : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void** ptr = stackalloc void*[1];
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		*ptr = (void*)intPtr;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_NetworkDown_Public_rem_Void_Action_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_NetworkDown_Public_rem_Void_Action_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -159,9 +154,8 @@ public class GlobalNetworkMonitor : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void** ptr = stackalloc void*[1];
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		*ptr = (void*)intPtr;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_NetworkRestored_Public_add_Void_Action_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_NetworkRestored_Public_add_Void_Action_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -173,9 +167,8 @@ public class GlobalNetworkMonitor : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void** ptr = stackalloc void*[1];
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		*ptr = (void*)intPtr;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_NetworkRestored_Public_rem_Void_Action_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_NetworkRestored_Public_rem_Void_Action_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -205,7 +198,7 @@ public class GlobalNetworkMonitor : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -218,7 +211,7 @@ public class GlobalNetworkMonitor : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterIntermediateNetworkMonitor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterIntermediateNetworkMonitor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -231,7 +224,7 @@ public class GlobalNetworkMonitor : MonoBehaviour
 		: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GlobalNetworkMonitor>.NativeClassPtr))
 	{
 		IntPtr exc;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -252,7 +245,6 @@ public class GlobalNetworkMonitor : MonoBehaviour
 		{
 			IntPtr objectPointer;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__instance_k__BackingField, &objectPointer);
-			IntPtr intPtr = objectPointer;
 			GlobalNetworkMonitor result;
 			// An empty field yields null rather than a wrapper.
 			if (objectPointer == IntPtr.Zero)
@@ -261,8 +253,7 @@ public class GlobalNetworkMonitor : MonoBehaviour
 			}
 			else
 			{
-				GlobalNetworkMonitor obj = Il2CppObjectPool.Get<GlobalNetworkMonitor>(intPtr);
-				result = obj;
+				result = Il2CppObjectPool.Get<GlobalNetworkMonitor>(objectPointer);
 			}
 			return result;
 		}
@@ -288,8 +279,7 @@ public class GlobalNetworkMonitor : MonoBehaviour
 			}
 			else
 			{
-				NetworkMonitor obj = Il2CppObjectPool.Get<NetworkMonitor>(intPtr2);
-				result = obj;
+				result = Il2CppObjectPool.Get<NetworkMonitor>(intPtr2);
 			}
 			return result;
 		}
@@ -319,8 +309,7 @@ public class GlobalNetworkMonitor : MonoBehaviour
 			}
 			else
 			{
-				Il2CppSystem.Action<double> obj = Il2CppObjectPool.Get<Il2CppSystem.Action<double>>(intPtr2);
-				result = obj;
+				result = Il2CppObjectPool.Get<Il2CppSystem.Action<double>>(intPtr2);
 			}
 			return result;
 		}
@@ -349,8 +338,7 @@ public class GlobalNetworkMonitor : MonoBehaviour
 			}
 			else
 			{
-				Il2CppSystem.Action<double> obj = Il2CppObjectPool.Get<Il2CppSystem.Action<double>>(intPtr2);
-				result = obj;
+				result = Il2CppObjectPool.Get<Il2CppSystem.Action<double>>(intPtr2);
 			}
 			return result;
 		}

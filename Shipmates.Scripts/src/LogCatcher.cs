@@ -53,7 +53,6 @@ public class LogCatcher : MonoBehaviour
     {
         // Throws if this wrapper has no native object behind it, before anything is invoked.
         System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Runs the native Awake body on this instance with no arguments.
         IL2CPP.il2cpp_runtime_invoke(LogCatcher.NativeMethodInfoPtr_Awake_Protected_Void_0, intPtr, null, out IntPtr intPtr2);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -64,7 +63,6 @@ public class LogCatcher : MonoBehaviour
     public unsafe void OnDestroy()
     {
         System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Runs the native OnDestroy body on this instance; native exceptions are rethrown on the
         // next line.
         IL2CPP.il2cpp_runtime_invoke(LogCatcher.NativeMethodInfoPtr_OnDestroy_Protected_Void_0, intPtr, null, out IntPtr intPtr2);
@@ -76,7 +74,6 @@ public class LogCatcher : MonoBehaviour
     public unsafe void OrganizeLogFiles()
     {
         System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Invokes the private native method that organizes the log files. It takes no arguments
         // and returns nothing.
         IL2CPP.il2cpp_runtime_invoke(LogCatcher.NativeMethodInfoPtr_OrganizeLogFiles_Private_Void_0, intPtr, null, out IntPtr intPtr2);

@@ -70,13 +70,12 @@ public class ParentalRestrictionManager : SingletonBehaviour<ParentalRestriction
 	[SpecialName]
 	public unsafe static void add_OnParentalRestrictionsChanged(Il2CppSystem.Action<bool> value)
 	{
-		IntPtr zero = IntPtr.Zero;
 		// One-slot argument array for the handler. The instance pointer stays zero because the
 		// method is static.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnParentalRestrictionsChanged_Public_Static_add_Void_Action_1_Boolean_0, zero, (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnParentalRestrictionsChanged_Public_Static_add_Void_Action_1_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -85,11 +84,10 @@ public class ParentalRestrictionManager : SingletonBehaviour<ParentalRestriction
 	[SpecialName]
 	public unsafe static void remove_OnParentalRestrictionsChanged(Il2CppSystem.Action<bool> value)
 	{
-		IntPtr zero = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnParentalRestrictionsChanged_Public_Static_rem_Void_Action_1_Boolean_0, zero, (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnParentalRestrictionsChanged_Public_Static_rem_Void_Action_1_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

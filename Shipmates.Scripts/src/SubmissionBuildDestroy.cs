@@ -21,7 +21,7 @@ public class SubmissionBuildDestroy : MonoBehaviour
 	public unsafe SubmissionBuildDestroy() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SubmissionBuildDestroy>.NativeClassPtr))
 	{
 		IntPtr intPtr;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(SubmissionBuildDestroy.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(SubmissionBuildDestroy.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

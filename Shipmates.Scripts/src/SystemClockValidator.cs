@@ -57,10 +57,9 @@ public abstract class SystemClockValidator : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr* ptr = null;
 			// Passes the unboxed data as the native this, so MoveNext advances the state stored in
 			// this boxed copy and not in any other.
-			IL2CPP.il2cpp_runtime_invoke(SystemClockValidator._CheckClock_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(SystemClockValidator._CheckClock_d__3.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -24,7 +24,7 @@ public class Texture2DSet : AbstractObjectSet<Texture2D>
 	public unsafe Texture2DSet() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Texture2DSet>.NativeClassPtr))
 	{
 		IntPtr intPtr;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(Texture2DSet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(Texture2DSet.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -19,11 +19,10 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
     public unsafe static UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData Get()
     {
         IntPtr exception;
-        IntPtr* intPtrPtr = null;
 
         // Static native method, so the instance pointer is zero and the null argument array means
         // no parameters are passed.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, (IntPtr)0, (void**)intPtrPtr, out exception);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, (IntPtr)0, null, out exception);
         // The fourth argument of il2cpp_runtime_invoke receives any native exception; this turns
         // it into a managed throw before the result pointer is used.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -37,11 +36,10 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
     public unsafe UnitySourceGeneratedAssemblyMonoScriptTypes_v1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnitySourceGeneratedAssemblyMonoScriptTypes_v1>.NativeClassPtr))
     {
         IntPtr exception;
-        IntPtr* intPtrPtr = null;
 
         // Runs the native parameterless constructor on the object just allocated by
         // il2cpp_object_new in the chained constructor call.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

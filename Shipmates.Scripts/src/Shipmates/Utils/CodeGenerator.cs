@@ -49,17 +49,16 @@ namespace Shipmates.Utils
 			{
 				IntPtr intPtr;
 				IL2CPP.il2cpp_field_static_get_value(CodeGenerator.NativeFieldInfoPtr__random, (void*)(&intPtr));
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Random result;
 				// A zero pointer maps to null, so the getter returns null until native code has
 				// stored an instance.
-				if (intPtr2 == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Random>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Random>(intPtr);
 				}
 				return result;
 			}
@@ -76,11 +75,10 @@ namespace Shipmates.Utils
 		public unsafe static string GenerateCode()
 		{
 			IntPtr intPtr;
-			IntPtr* intPtrPtr = null;
 
 			// Static call with no arguments; the exception slot is checked before the returned
 			// string pointer is converted.
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(CodeGenerator.NativeMethodInfoPtr_GenerateCode_Public_Static_String_0, (IntPtr)0, (void**)intPtrPtr, out intPtr);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(CodeGenerator.NativeMethodInfoPtr_GenerateCode_Public_Static_String_0, (IntPtr)0, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
 			return IL2CPP.Il2CppStringToManaged(returnValue);
