@@ -60,7 +60,7 @@ public class SteamNetworkMonitor : NetworkMonitor
 			// native lookup when this wrapper has no native object.
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamNetworkMonitor.NativeMethodInfoPtr_get_IsOnline_Public_Virtual_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamNetworkMonitor.NativeMethodInfoPtr_get_IsOnline_Public_Virtual_get_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// This must run before the unbox. When the native getter throws, result holds no boxed
 			// value.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -75,7 +75,7 @@ public class SteamNetworkMonitor : NetworkMonitor
 	{
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default;
-		IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamNetworkMonitor.NativeMethodInfoPtr_OnSystemResume_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SteamNetworkMonitor.NativeMethodInfoPtr_OnSystemResume_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -86,7 +86,7 @@ public class SteamNetworkMonitor : NetworkMonitor
 		IntPtr exception = default;
 		// Update is private and not virtual, so its handle is invoked directly, with no
 		// virtual-method lookup.
-		IL2CPP.il2cpp_runtime_invoke(SteamNetworkMonitor.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(SteamNetworkMonitor.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	
@@ -98,7 +98,7 @@ public class SteamNetworkMonitor : NetworkMonitor
 	public unsafe SteamNetworkMonitor() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamNetworkMonitor>.NativeClassPtr))
 	{
 		IntPtr exception = default;
-		IL2CPP.il2cpp_runtime_invoke(SteamNetworkMonitor.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(SteamNetworkMonitor.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 	

@@ -44,7 +44,7 @@ public class AbstractObjectSet<T> : ScriptableObject where T : UnityEngine.Objec
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AbstractObjectSet<T>.NativeFieldInfoPtr_setObjects));
-			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+			IntPtr intPtr2 = *(IntPtr*)intPtr;
 			List<T> result;
 			// A zero native reference reads as null rather than as a wrapper around zero.
 			if (intPtr2 == IntPtr.Zero)
@@ -62,7 +62,7 @@ public class AbstractObjectSet<T> : ScriptableObject where T : UnityEngine.Objec
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Goes through the GC write barrier so the native collector sees the new reference. A
 			// null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbstractObjectSet<T>.NativeFieldInfoPtr_setObjects)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(AbstractObjectSet<T>.NativeFieldInfoPtr_setObjects)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -62,7 +62,7 @@ public class BigWalkLogInstance : BaseLogInstance
 			// Reads the native string pointer at the field offset on every access and returns a
 			// new managed copy.
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BigWalkLogInstance.NativeFieldInfoPtr_networkMode));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{
@@ -78,7 +78,7 @@ public class BigWalkLogInstance : BaseLogInstance
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BigWalkLogInstance.NativeFieldInfoPtr_onlineFriendCode));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{

@@ -22,7 +22,7 @@ public class BigWalkOpenObserve : MonoBehaviour
 			IntPtr intPtr;
 			// Static native getter, so it is invoked with a zero instance pointer and no argument
 			// array.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BigWalkOpenObserve.NativeMethodInfoPtr_get_Instance_Public_Static_get_BigWalkOpenObserve_0, (IntPtr)0, (void**)null, out intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(BigWalkOpenObserve.NativeMethodInfoPtr_get_Instance_Public_Static_get_BigWalkOpenObserve_0, IntPtr.Zero, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero result becomes null instead of a wrapper around address zero.
 			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<BigWalkOpenObserve>(result);
@@ -38,7 +38,7 @@ public class BigWalkOpenObserve : MonoBehaviour
 		get
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_field_static_get_value(BigWalkOpenObserve.NativeFieldInfoPtr__instance, (void*)(&intPtr));
+			IL2CPP.il2cpp_field_static_get_value(BigWalkOpenObserve.NativeFieldInfoPtr__instance, &intPtr);
 			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<BigWalkOpenObserve>(intPtr);
 		}
 		set

@@ -29,7 +29,7 @@ public class FunctionButtonAttribute : PropertyAttribute
 	{
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(label);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out var exc);
 		// Rethrows any exception raised by the native constructor as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

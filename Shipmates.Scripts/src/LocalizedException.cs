@@ -30,12 +30,12 @@ public class LocalizedException : Il2CppSystem.Exception
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LocalizedException.NativeFieldInfoPtr_ErrorsTypes));
-			return *(ErrorUtils.ErrorType*)((void*)intPtr);
+			return *(ErrorUtils.ErrorType*)intPtr;
 		}
 		set
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LocalizedException.NativeFieldInfoPtr_ErrorsTypes));
-			*(ErrorUtils.ErrorType*)((void*)intPtr) = value;
+			*(ErrorUtils.ErrorType*)intPtr = value;
 		}
 	}
 

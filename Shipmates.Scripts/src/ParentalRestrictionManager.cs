@@ -31,7 +31,7 @@ public class ParentalRestrictionManager : SingletonBehaviour<ParentalRestriction
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_OnParentalRestrictionsChanged, &value);
 			// A zero field means there are no subscribers, so null is returned instead of a
 			// wrapper.
-			return (value == (nint)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<bool>>(value);
+			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<bool>>(value);
 		}
 		set
 		{
@@ -45,11 +45,11 @@ public class ParentalRestrictionManager : SingletonBehaviour<ParentalRestriction
 		{
 			// The flag is one byte at the field's offset inside the native object, and any nonzero
 			// byte reads as true. Throws if this wrapper has no native object.
-			return *(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentParentalRestricted)) != 0;
+			return *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentParentalRestricted)) != 0;
 		}
 		set
 		{
-			*(byte*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentParentalRestricted)) = (value ? ((byte)1) : ((byte)0));
+			*(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentParentalRestricted)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -104,7 +104,7 @@ public class ParentalRestrictionManager : SingletonBehaviour<ParentalRestriction
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentParentalRestricted_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

@@ -24,7 +24,7 @@ public abstract class SystemClockValidator : Il2CppSystem.Object
 		{
 			IntPtr intPtr;
 			// Static getter called with no instance. The runtime hands back the Verdict boxed.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SystemClockValidator.NativeMethodInfoPtr_get_LastVerdict_Public_Static_get_Verdict_0, (IntPtr)0, (void**)null, out intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SystemClockValidator.NativeMethodInfoPtr_get_LastVerdict_Public_Static_get_Verdict_0, IntPtr.Zero, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Unboxes and copies the value out, so the caller gets a snapshot rather than a live
 			// view of the stored verdict.
@@ -39,7 +39,7 @@ public abstract class SystemClockValidator : Il2CppSystem.Object
 			Verdict verdict;
 			// Copies the static field's bytes straight into a local, bypassing the LastVerdict
 			// getter. There is no setter here.
-			IL2CPP.il2cpp_field_static_get_value(SystemClockValidator.NativeFieldInfoPtr__lastVerdict, (void*)(&verdict));
+			IL2CPP.il2cpp_field_static_get_value(SystemClockValidator.NativeFieldInfoPtr__lastVerdict, &verdict);
 			return verdict;
 		}
 	}
@@ -96,7 +96,7 @@ public abstract class SystemClockValidator : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SystemClockValidator._CheckClock_d__3.NativeFieldInfoPtr___1__state));
-				return *(int*)(void*)intPtr;
+				return *(int*)intPtr;
 			}
 			set
 			{
@@ -123,7 +123,7 @@ public abstract class SystemClockValidator : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SystemClockValidator._CheckClock_d__3.NativeFieldInfoPtr_timeoutSeconds));
-				return *(int*)(void*)intPtr;
+				return *(int*)intPtr;
 			}
 			set
 			{
@@ -139,7 +139,7 @@ public abstract class SystemClockValidator : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SystemClockValidator._CheckClock_d__3.NativeFieldInfoPtr__req_5__2));
-				IntPtr pointer = *(IntPtr*)(void*)intPtr;
+				IntPtr pointer = *(IntPtr*)intPtr;
 				return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityWebRequest>(pointer);
 			}
 			set

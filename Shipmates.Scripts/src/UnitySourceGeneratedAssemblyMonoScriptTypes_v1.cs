@@ -22,7 +22,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 
         // Static native method, so the instance pointer is zero and the null argument array means
         // no parameters are passed.
-        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, (IntPtr)0, null, out exception);
+        IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, null, out exception);
         // The fourth argument of il2cpp_runtime_invoke receives any native exception; this turns
         // it into a managed throw before the result pointer is used.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -58,7 +58,7 @@ public class PlayerBlockListManager : SingletonBehaviour<PlayerBlockListManager>
         nint* args = stackalloc nint[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(value);
         // A zero instance pointer is passed because the accessor is static.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_LocalBlockedUserListChanged_Public_Static_add_Void_Action_0, (nint)0, (void**)args, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_LocalBlockedUserListChanged_Public_Static_add_Void_Action_0, nint.Zero, (void**)args, out var __exception);
         // A managed exception thrown inside the runtime call comes back through the out parameter.
         // This line rethrows it here, so a failing handler registration is not silently ignored.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -71,7 +71,7 @@ public class PlayerBlockListManager : SingletonBehaviour<PlayerBlockListManager>
     {
         nint* args = stackalloc nint[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_LocalBlockedUserListChanged_Public_Static_rem_Void_Action_0, (nint)0, (void**)args, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_LocalBlockedUserListChanged_Public_Static_rem_Void_Action_0, nint.Zero, (void**)args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -100,7 +100,7 @@ public class PlayerBlockListManager : SingletonBehaviour<PlayerBlockListManager>
     {
         nint* args = stackalloc nint[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_BlockedUserListChanged_Public_Static_add_Void_Action_0, (nint)0, (void**)args, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_BlockedUserListChanged_Public_Static_add_Void_Action_0, nint.Zero, (void**)args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -111,7 +111,7 @@ public class PlayerBlockListManager : SingletonBehaviour<PlayerBlockListManager>
     {
         nint* args = stackalloc nint[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(value);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_BlockedUserListChanged_Public_Static_rem_Void_Action_0, (nint)0, (void**)args, out var __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_BlockedUserListChanged_Public_Static_rem_Void_Action_0, nint.Zero, (void**)args, out var __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 

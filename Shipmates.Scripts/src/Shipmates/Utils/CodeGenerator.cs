@@ -27,7 +27,7 @@ namespace Shipmates.Utils
 				IntPtr intPtr;
 				// Copies the native string pointer out of the static field, then converts it to a
 				// managed string, so the value reflects the field at each read.
-				IL2CPP.il2cpp_field_static_get_value(CodeGenerator.NativeFieldInfoPtr_CharacterSet, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(CodeGenerator.NativeFieldInfoPtr_CharacterSet, &intPtr);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 			set
@@ -41,14 +41,14 @@ namespace Shipmates.Utils
 		/// <summary>
 		/// Read-only here; the length is fixed by the native field and has no managed setter.
 		/// </summary>
-		public unsafe static int CodeLength{get{int result;IL2CPP.il2cpp_field_static_get_value(CodeGenerator.NativeFieldInfoPtr_CodeLength, (void*)(&result));return result;}}
+		public unsafe static int CodeLength{get{int result;IL2CPP.il2cpp_field_static_get_value(CodeGenerator.NativeFieldInfoPtr_CodeLength, &result);return result;}}
 
 		public unsafe static Il2CppSystem.Random _random
 		{
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(CodeGenerator.NativeFieldInfoPtr__random, (void*)(&intPtr));
+				IL2CPP.il2cpp_field_static_get_value(CodeGenerator.NativeFieldInfoPtr__random, &intPtr);
 				Il2CppSystem.Random result;
 				// A zero pointer maps to null, so the getter returns null until native code has
 				// stored an instance.
@@ -78,7 +78,7 @@ namespace Shipmates.Utils
 
 			// Static call with no arguments; the exception slot is checked before the returned
 			// string pointer is converted.
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(CodeGenerator.NativeMethodInfoPtr_GenerateCode_Public_Static_String_0, (IntPtr)0, null, out intPtr);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(CodeGenerator.NativeMethodInfoPtr_GenerateCode_Public_Static_String_0, IntPtr.Zero, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 
 			return IL2CPP.Il2CppStringToManaged(returnValue);

@@ -112,7 +112,7 @@ namespace Shipmate.Porting.Diagnostics
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EosDllPresent_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime returns a boxed bool; unboxing yields a pointer to the raw value.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -199,7 +199,7 @@ namespace Shipmate.Porting.Diagnostics
             *ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSuspiciousName_Private_Static_Boolean_String_0, IntPtr.Zero, (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
 
         static EosPluginValidator()
