@@ -41,7 +41,15 @@ namespace Shipmates.Utils
 		/// <summary>
 		/// Read-only here; the length is fixed by the native field and has no managed setter.
 		/// </summary>
-		public unsafe static int CodeLength{get{int result;IL2CPP.il2cpp_field_static_get_value(CodeGenerator.NativeFieldInfoPtr_CodeLength, &result);return result;}}
+		public unsafe static int CodeLength
+		{
+			get
+			{
+				int result;
+				IL2CPP.il2cpp_field_static_get_value(CodeGenerator.NativeFieldInfoPtr_CodeLength, &result);
+				return result;
+			}
+		}
 
 		public unsafe static Il2CppSystem.Random _random
 		{
